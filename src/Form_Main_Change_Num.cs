@@ -1,0 +1,1 @@
+namespace DeskBind { public class Form_Main_Change_Num : System.Windows.Forms.Form { public System.Collections.ArrayList material_box_array_new; public Form_Main_Change_Num(string c, System.Collections.ArrayList a, System.Collections.ArrayList b, int n) { material_box_array_new = a; } } }
