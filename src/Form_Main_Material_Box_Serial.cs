@@ -443,7 +443,7 @@ namespace DeskBind
 					num = struct_material_box.num;
 				}
 			}
-			Form_Main_Change_Num form_Main_Change_Num = new Form_Main_Change_Num(this.lv_box_detail.SelectedItems[0].Text, this.material_box_array, null, this.num);
+			Form_Main_Change_Num form_Main_Change_Num = new Form_Main_Change_Num(this.lv_box_detail.SelectedItems[0].Text, this.material_box_array, null, num);
 			form_Main_Change_Num.ShowDialog();
 			this.material_box_array = form_Main_Change_Num.material_box_array_new;
 		}

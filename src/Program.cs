@@ -11,6 +11,8 @@ namespace DeskBind
         [STAThread]
         static void Main()
         {
+            //不安装WinForms同步上下文:Mono的WCF客户端在界面线程上同步调用服务时会因它偶尔一直等到超时
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new Form_Menu());

@@ -13,14 +13,15 @@ namespace DeskBindStub
     //并用XmlSerializer直接读写请求/响应的包装元素(Mono服务端的默认格式化器读不出不限定命名空间的arg0..)
     class BodySelector : IEndpointBehavior, IDispatchOperationSelector
     {
-        //Mono读取选择前的原消息,故请求体留给BodyFormatter从此副本读取
-        [ThreadStatic]
-        public static MessageBuffer request;
+        //Mono把选择前的原消息交给格式化器,故请求体的副本放在消息属性中,BodyFormatter从中读取
+        public const string Body = "DeskBindStub.Body";
 
         public string SelectOperation(ref Message message)
         {
-            request = message.CreateBufferedCopy(int.MaxValue);
+            MessageBuffer request = message.CreateBufferedCopy(int.MaxValue);
+            message.Properties[Body] = request;
             message = request.CreateMessage();
+            message.Properties[Body] = request;
             XmlDictionaryReader reader = request.CreateMessage().GetReaderAtBodyContents();
             reader.MoveToContent();
             return reader.LocalName;
@@ -65,7 +66,7 @@ namespace DeskBindStub
 
         public void DeserializeRequest(Message message, object[] parameters)
         {
-            parameters[0] = request.Deserialize(BodySelector.request.CreateMessage().GetReaderAtBodyContents());
+            parameters[0] = request.Deserialize(((MessageBuffer)message.Properties[BodySelector.Body]).CreateMessage().GetReaderAtBodyContents());
         }
 
         public Message SerializeReply(MessageVersion version, object[] parameters, object result)

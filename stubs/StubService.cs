@@ -11,7 +11,7 @@ using DeskBind.interPort;
 
 namespace DeskBindStub
 {
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Single)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Single, UseSynchronizationContext = false)]
     public class StubService : interDelegate
     {
         //一个厂区的绑定关系:物料-箱(键:物料条码),物料-托(键:物料条码),箱-托(键:箱码),完成状态
