@@ -106,6 +106,38 @@ namespace DeskBind.Tests
             return shown;
         }
 
+        //执行action,期间弹出的T窗体(对话框)交给handle操作
+        public static void Dialog<T>(Action action, Action<T> handle) where T : Form
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (dialog != null)
+                {
+                    timer.Stop();
+                    handle(dialog);
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+        }
+
+        //双击列表中的一行
+        public static void DoubleClick(Form form, string listView, string text)
+        {
+            ListView lv = Get<ListView>(form, listView);
+            lv.Items.Cast<ListViewItem>().First(i => i.Text == text).Selected = true;
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(lv, new object[] { EventArgs.Empty });
+        }
+
         public static List<string> Items(Form form, string listView, int column = 0)
         {
             return Get<ListView>(form, listView).Items.Cast<ListViewItem>().Select(i => i.SubItems[column].Text).ToList();

@@ -1,0 +1,71 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace DeskBind.Tests
+{
+    [Collection("ui")]
+    public class MaterialBoxTraySerialTests
+    {
+        private static void Fill(Form form, string box, int count, string prefix = "M1")
+        {
+            Ui.Scan(form, box);
+            for (int i = 0; i < count; i++)
+            {
+                Ui.Scan(form, Ui.Code(prefix));
+            }
+        }
+
+        //M1:每箱3个,每托2箱
+        [Fact]
+        public void Boxes_and_tray_are_uploaded_when_full_or_ended_by_hand()
+        {
+            string t1 = Ui.Code("T"), t2 = Ui.Code("T"), b1 = Ui.Code("B"), b2 = Ui.Code("B"), b3 = Ui.Code("B");
+            using (Form_Main_Material_Box_Tray_Serial form = Ui.Open(new Form_Main_Material_Box_Tray_Serial()))
+            {
+                Ui.Scan(form, t1);
+                Fill(form, b1, 3);
+                Assert.Equal("请扫描箱码", Ui.Text(form, "lb_order"));
+                Assert.Equal(3, Ui.Query(b1, 2).list_mbc.Length);
+                Fill(form, b2, 3);
+                Assert.Equal(new[] { t1 }, Ui.Items(form, "lv_tray_his"));
+                Assert.Equal("请扫描托盘码", Ui.Text(form, "lb_order"));
+                Assert.Equal(new[] { b1, b2 }, Ui.Query(t1, 3).list_btc.Select(b => b.box_code).OrderBy(c => c));
+
+                Ui.Scan(form, t2);
+                Fill(form, b3, 1);
+                Ui.Click(form, "bt_end_box");
+                Assert.Equal(new[] { b3 }, Ui.Items(form, "lv_tray_Detail"));
+                Ui.Click(form, "bt_end_tray");
+                Assert.Equal(new[] { t1, t2 }, Ui.Items(form, "lv_tray_his"));
+            }
+            boxTray(t2, b3, 1);
+        }
+
+        private static void boxTray(string tray, string box, int materials)
+        {
+            DeskBind.interPort.boxTrayCollectBean row = Ui.Query(tray, 3).list_btc.Single();
+            Assert.Equal(box, row.box_code);
+            Assert.Equal(materials, row.box_num_total);
+        }
+
+        [Fact]
+        public void Second_material_is_mixed_onto_the_tray_when_confirmed()
+        {
+            string tray = Ui.Code("T"), b1 = Ui.Code("B"), b2 = Ui.Code("B");
+            using (Form_Main_Material_Box_Tray_Serial form = Ui.Open(new Form_Main_Material_Box_Tray_Serial()))
+            {
+                Ui.Scan(form, tray);
+                Fill(form, b1, 3);
+                Ui.Scan(form, b2);
+                Assert.Equal(new[] { "确认混托？" }, Ui.Answer(() => Ui.Scan(form, Ui.Code("M2")), DialogResult.Yes));
+                Assert.Equal("混托", Ui.Text(form, "lb_mix"));
+                Ui.Scan(form, Ui.Code("M2"));
+                Ui.Click(form, "bt_end_tray");
+                Assert.Equal(new[] { "Y" }, Ui.Items(form, "lv_tray_his", 2));
+            }
+            Assert.All(Ui.Query(tray, 3).list_btc, b => Assert.Equal(1, b.is_mix));
+            Assert.Equal(2, Ui.Query(tray, 3).list_btc.Length);
+        }
+    }
+}
