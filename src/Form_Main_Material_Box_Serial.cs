@@ -68,7 +68,7 @@ namespace DeskBind
 						}
 					}
 					new Public_Fuc().set_is_ok(code, 2, 0);
-					if (list_mbc.Length == this.box_num)
+					if (list_mbc != null && list_mbc.Length == this.box_num)
 					{
 						return 4;
 					}

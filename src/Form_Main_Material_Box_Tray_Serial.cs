@@ -576,6 +576,7 @@ namespace DeskBind
                 }
                 box_tray_bind.boxcode = m_box_code;
                 box_tray_bind.traycode = m_tray_code;
+                box_tray_bind.is_mix = o_mix;
                 box_tray_bind.num = 1;
                 box_tray_bind.material_sap = m_material_code_sap;
                 box_tray_array.Add(box_tray_bind);
@@ -898,6 +899,9 @@ namespace DeskBind
             material_box_bind = new XLFunctions.struct_material_box();
             material_tray_bind = new XLFunctions.struct_material_tray();
             box_tray_bind = new XLFunctions.struct_box_tray();
+            material_box_array.Clear();
+            box_tray_array.Clear();
+            material_tray_array.Clear();
             tray_num = 0;
             box_num = 0;
             m_tray_code = "";

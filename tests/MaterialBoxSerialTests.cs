@@ -33,13 +33,16 @@ namespace DeskBind.Tests
             }
         }
 
+        //箱在托盘上但箱中物料已解绑:可重新装箱
         [Fact]
-        public void Repeated_and_unknown_materials_are_refused()
+        public void Emptied_box_on_a_tray_is_taken_and_repeated_or_unknown_materials_are_refused()
         {
             string box = Ui.Code("B"), m = Ui.Code("M1");
+            Ui.Bind(Ui.Code("T"), box);
             using (Form_Main_Material_Box_Serial form = Ui.Open(new Form_Main_Material_Box_Serial()))
             {
-                Ui.Scan(form, box);
+                Assert.Empty(Ui.Answer(() => Ui.Scan(form, box)));
+                Assert.Equal("请扫物料条码", Ui.Text(form, "lb_order"));
                 Ui.Scan(form, m);
                 Ui.Scan(form, m);
                 Assert.Equal("此编码已扫描", Ui.Text(form, "lb_error"));

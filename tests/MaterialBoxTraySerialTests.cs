@@ -60,12 +60,27 @@ namespace DeskBind.Tests
                 Ui.Scan(form, b2);
                 Assert.Equal(new[] { "确认混托？" }, Ui.Answer(() => Ui.Scan(form, Ui.Code("M2")), DialogResult.Yes));
                 Assert.Equal("混托", Ui.Text(form, "lb_mix"));
-                Ui.Scan(form, Ui.Code("M2"));
+                Ui.Click(form, "bt_end_box");
                 Ui.Click(form, "bt_end_tray");
                 Assert.Equal(new[] { "Y" }, Ui.Items(form, "lv_tray_his", 2));
             }
             Assert.All(Ui.Query(tray, 3).list_btc, b => Assert.Equal(1, b.is_mix));
             Assert.Equal(2, Ui.Query(tray, 3).list_btc.Length);
+        }
+    
+        [Fact]
+        public void Full_tray_is_refused_and_the_next_tray_is_taken()
+        {
+            string full = Ui.Code("T"), b1 = Ui.Code("B"), b2 = Ui.Code("B");
+            Ui.Bind(full, b1, Ui.Code("M1"));
+            Ui.Bind(full, b2, Ui.Code("M1"));
+            using (Form_Main_Material_Box_Tray_Serial form = Ui.Open(new Form_Main_Material_Box_Tray_Serial()))
+            {
+                Ui.Scan(form, full);
+                Assert.Equal("已满托,请解绑后继续", Ui.Text(form, "lb_error"));
+                Ui.Scan(form, Ui.Code("T"));
+                Assert.Equal("请扫描箱码", Ui.Text(form, "lb_order"));
+            }
         }
     }
 }
