@@ -223,7 +223,7 @@ namespace DeskBind
                             {
                                 if (!is_mix)
                                 {
-                                    if (box_tray_array.Count > 0 && box_tray_array.Count >= tray_num)
+                                    if (tray_num > 0 && box_tray_array.Count >= tray_num)
                                     {
                                         clear_All();
                                         lb_error = Public_Fuc.set_error(lb_error, "已满托,请解绑后继续", "red");

@@ -134,7 +134,7 @@ namespace DeskBind
                         else
                         {
 
-                            show_material_info(list_mbc[0].code);
+                            if (list_mbc != null) show_material_info(list_mbc[0].code);
 
                             box_num = 0;
                             before_material = list_btc[0].material_code;
@@ -300,7 +300,7 @@ namespace DeskBind
                             {
                                 if (!is_mix)
                                 {
-                                    if ((material_tray_array.Count > 0 || box_tray_array.Count > 0) && (material_tray_array.Count >= tray_num || box_tray_array.Count >= tray_num))
+                                    if (tray_num > 0 && (material_tray_array.Count > 0 || box_tray_array.Count > 0) && (material_tray_array.Count >= tray_num || box_tray_array.Count >= tray_num))
                                     {
                                         clear_All();
                                         lb_error = Public_Fuc.set_error(lb_error, "已满托,请解绑后继续", "red");

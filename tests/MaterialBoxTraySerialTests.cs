@@ -82,5 +82,18 @@ namespace DeskBind.Tests
                 Assert.Equal("请扫描箱码", Ui.Text(form, "lb_order"));
             }
         }
+
+        //托盘上的箱中物料已解绑:托盘照常接受,不报网络错误
+        [Fact]
+        public void Tray_whose_box_has_no_materials_is_taken()
+        {
+            string tray = Ui.Code("T");
+            Ui.Bind(tray, Ui.Code("B"));
+            using (Form_Main_Material_Box_Tray_Serial form = Ui.Open(new Form_Main_Material_Box_Tray_Serial()))
+            {
+                Assert.Empty(Ui.Answer(() => Ui.Scan(form, tray)));
+                Assert.Equal("请扫描箱码", Ui.Text(form, "lb_order"));
+            }
+        }
     }
 }
