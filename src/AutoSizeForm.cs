@@ -42,7 +42,7 @@ namespace DeskBind
 
         public void controlAutoSize(Control mForm)
         {
-            if (oldCtrl.Count == 0 || formSize.Width == 0 || formSize.Height == 0 || mForm.ClientSize.Width == 0)
+            if (oldCtrl.Count == 0 || formSize.Width == 0 || formSize.Height == 0 || mForm.ClientSize.Width == 0 || mForm.ClientSize.Height == 0)
             {
                 return;
             }

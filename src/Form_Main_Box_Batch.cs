@@ -83,6 +83,7 @@ namespace DeskBind
                     material_box_bind.boxcode = box;
                     material_box_bind.num = Convert.ToInt32(num);
                     material_box_bind.material_sap = material_sap;
+                    this.material_box_array.Clear();
                     this.material_box_array.Add(material_box_bind);
 
                     //上传

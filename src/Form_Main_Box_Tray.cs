@@ -211,6 +211,7 @@ namespace DeskBind
                 }
                 else
                 {
+                    lb_error.Text = "";
 
                     //扫描托盘码
 
@@ -314,7 +315,6 @@ namespace DeskBind
                             }
                         }
                     }
-                    lb_error.Text = "";
                     txt_scan.Text = "";
                     set_total_num();
                 }

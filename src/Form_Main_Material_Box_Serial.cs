@@ -60,11 +60,11 @@ namespace DeskBind
 						foreach (interPort.materialTrayCollectBean materialTrayCollectBean in list_mtc)
 						{
 							this.material_tray_bind.material = materialTrayCollectBean.code;
-							this.box_tray_bind.traycode = materialTrayCollectBean.tray_code;
-							this.box_tray_bind.material_sap = materialTrayCollectBean.material_code;
-							this.box_tray_bind.num = materialTrayCollectBean.num;
-							this.box_tray_bind.is_mix = materialTrayCollectBean.is_mix;
-							this.box_tray_array.Add(this.box_tray_bind);
+							this.material_tray_bind.traycode = materialTrayCollectBean.tray_code;
+							this.material_tray_bind.material_sap = materialTrayCollectBean.material_code;
+							this.material_tray_bind.num = materialTrayCollectBean.num;
+							this.material_tray_bind.is_mix = materialTrayCollectBean.is_mix;
+							this.material_tray_array.Add(this.material_tray_bind);
 						}
 					}
 					new Public_Fuc().set_is_ok(code, 2, 0);
@@ -95,6 +95,7 @@ namespace DeskBind
 				}
 				else
 				{
+					this.lb_error.Text = "";
 					if (this.box_f.IndexOf(text.Substring(0, 1)) > -1)
 					{
 						if (this.order == 0)
@@ -168,7 +169,6 @@ namespace DeskBind
 					}
 					this.txt_scan.Text = "";
 					this.set_total_num();
-					this.lb_error.Text = "";
 				}
 			}
 		}
@@ -185,7 +185,7 @@ namespace DeskBind
 			}
 			else
 			{
-				if (!this.upload_material_box())
+				if (!this.upload_material_box() || !this.upload_box_tray() || !this.upload_material_tray())
 				{
 					this.txt_scan.Focus();
 					return;
@@ -453,6 +453,10 @@ namespace DeskBind
 			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
+			}
+			if (disposing && this.tm != null)
+			{
+				this.tm.Dispose();
 			}
 			base.Dispose(disposing);
 		}

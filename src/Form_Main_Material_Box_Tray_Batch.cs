@@ -65,8 +65,12 @@ namespace DeskBind
                     material_box_bind.boxcode = box;
                     material_box_bind.num = Convert.ToInt32(num);
                     material_box_bind.material_sap = material_sap;
-                    this.material_box_array.Clear();
-                    this.material_box_array.Add(material_box_bind);
+                    //箱-托上传失败后再次提交时,物料-箱已上传(已清空),不再重复上传
+                    if (this.material_box_array.Count > 0 || this.box_tray_array.Count == 0)
+                    {
+                        this.material_box_array.Clear();
+                        this.material_box_array.Add(material_box_bind);
+                    }
 
                     //绑定数据--箱-托
                     box_tray_bind.boxcode = box;

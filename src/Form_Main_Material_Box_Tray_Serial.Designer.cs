@@ -65,6 +65,10 @@ namespace DeskBind
             {
                 components.Dispose();
             }
+            if (disposing && (tm != null))
+            {
+                tm.Dispose();
+            }
             base.Dispose(disposing);
         }
 

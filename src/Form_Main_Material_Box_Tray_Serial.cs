@@ -210,7 +210,7 @@ namespace DeskBind
                         //混托
                         if (!is_mix)
                         {
-                            if (box_tray_array.Count > 0 && material_tray_array.Count > 0)
+                            if (box_tray_array.Count > 0 || material_tray_array.Count > 0)
                             {
                                 if (before_material == list_mbc[0].material_code)
                                 {
@@ -288,6 +288,7 @@ namespace DeskBind
                 }
                 else
                 {
+                    lb_error.Text = "";
 
                     //扫描托盘码
 
@@ -335,6 +336,12 @@ namespace DeskBind
                             if (exist == 1)
                             {
                                 lb_error = Public_Fuc.set_error(lb_error, "此箱已与其他托盘绑定", "red");
+                                txt_scan.Text = "";
+                                return;
+                            }
+                            else if (exist == 2)
+                            {
+                                lb_error = Public_Fuc.set_error(lb_error, "此托盘已满", "red");
                                 txt_scan.Text = "";
                                 return;
                             }
@@ -511,7 +518,6 @@ namespace DeskBind
 
                         }
                     }
-                    lb_error.Text = "";
                     txt_scan.Text = "";
                     set_total_num();
                 }

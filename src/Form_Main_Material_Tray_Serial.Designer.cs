@@ -50,6 +50,10 @@ namespace DeskBind
             {
                 components.Dispose();
             }
+            if (disposing && (tm != null))
+            {
+                tm.Dispose();
+            }
             base.Dispose(disposing);
         }
 

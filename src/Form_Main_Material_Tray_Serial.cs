@@ -139,6 +139,7 @@ namespace DeskBind
                 }
                 else
                 {
+                    lb_error.Text = "";
 
                     //扫描托盘码
 
@@ -261,7 +262,6 @@ namespace DeskBind
                             }
                         }
                     }
-                    lb_error.Text = "";
                     txt_scan.Text = "";
                     set_total_num();
                 }

@@ -28,6 +28,7 @@ namespace DeskBind {
 
             Form_Query op = new Form_Query();
             op.ShowDialog();
+            op.Dispose();
         }
 
         /// <summary>
@@ -91,6 +92,7 @@ namespace DeskBind {
 
             Form form = new Form_Main_Material_Box_Serial();
             form.ShowDialog();
+            form.Dispose();
         }
 
         #endregion
@@ -107,6 +109,7 @@ namespace DeskBind {
 
             Form form = new Form_Replace();
             form.ShowDialog();
+            form.Dispose();
         }
 
         #endregion
@@ -123,6 +126,7 @@ namespace DeskBind {
 
             Form form = new Form_Del(1);
             form.ShowDialog();
+            form.Dispose();
         }
 
         /// <summary>
@@ -134,6 +138,7 @@ namespace DeskBind {
 
             Form form = new Form_Del(2);
             form.ShowDialog();
+            form.Dispose();
         }
 
         /// <summary>
@@ -145,6 +150,7 @@ namespace DeskBind {
 
             Form form = new Form_Del(3);
             form.ShowDialog();
+            form.Dispose();
         }
 
         /// <summary>
@@ -156,6 +162,7 @@ namespace DeskBind {
 
             Form form = new Form_Del(4);
             form.ShowDialog();
+            form.Dispose();
         }
 
         #endregion
@@ -171,6 +178,7 @@ namespace DeskBind {
 
             Form form = new Form_Main_Material_Box_Tray_Serial();
             form.ShowDialog();
+            form.Dispose();
         }
 
         /// <summary>
@@ -182,6 +190,7 @@ namespace DeskBind {
 
             Form form = new Form_Main_Material_Tray_Serial();
             form.ShowDialog();
+            form.Dispose();
         }
 
         /// <summary>
@@ -193,6 +202,7 @@ namespace DeskBind {
 
             Form form = new Form_Main_Box_Batch();
             form.ShowDialog();
+            form.Dispose();
         }
 
 
@@ -205,6 +215,7 @@ namespace DeskBind {
 
             Form form = new Form_Main_Box_Tray();
             form.ShowDialog();
+            form.Dispose();
         }
 
         /// <summary>
@@ -216,6 +227,7 @@ namespace DeskBind {
 
             Form form = new Form_Main_Tray_Whole();
             form.ShowDialog();
+            form.Dispose();
         }
 
         /// <summary>
@@ -227,6 +239,7 @@ namespace DeskBind {
 
             Form form = new Form_Main_Material_Box_Tray_Batch();
             form.ShowDialog();
+            form.Dispose();
         }
 
 

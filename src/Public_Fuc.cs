@@ -60,6 +60,7 @@ namespace DeskBind
             }
             catch (Exception)
             {
+                MessageBox.Show("网络连接超时或者失败");
             }
         }
     }

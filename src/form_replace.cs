@@ -77,6 +77,12 @@ namespace DeskBind
                         txt_scan.Text = "";
                         return;
                     }
+                    else if (type_new == -1)
+                    {
+                        lb_error = Public_Fuc.set_error(lb_error, "未扫描条码或条码异常", "red");
+                        clear_All();
+                        return;
+                    }
                     else
                     {
                         if (upload()== false)

@@ -83,6 +83,29 @@ namespace DeskBind.Tests
             }
         }
 
+        //托盘上只有箱:另一物料的箱要确认混托;箱数已满(M1每托2箱)的托盘不再收箱
+        [Fact]
+        public void Box_onto_a_tray_of_boxes_asks_to_mix_and_a_full_tray_takes_no_box()
+        {
+            string tray = Ui.Code("T"), other = Ui.Code("B"), full = Ui.Code("T"), box = Ui.Code("B");
+            Ui.Bind(tray, Ui.Code("B"), Ui.Code("M1"));
+            new DeskBind.interPort.interDelegateClient().IGetMaterialBox(new[] { new DeskBind.interPort.materialBoxCollectBean { code = Ui.Code("M2"), box_code = other, material_code = "100002", num = 10 } }, XLFunctions.LoginAreaCode, XLFunctions.LoginName);
+            Ui.Bind(full, Ui.Code("B"));
+            Ui.Bind(full, Ui.Code("B"));
+            Ui.Bind(null, box, Ui.Code("M1"));
+            using (Form_Main_Material_Box_Tray_Serial form = Ui.Open(new Form_Main_Material_Box_Tray_Serial()))
+            {
+                Ui.Scan(form, tray);
+                Assert.Equal(new[] { "确认混托？" }, Ui.Answer(() => Ui.Scan(form, other), DialogResult.No));
+                Ui.Click(form, "bt_end_tray");
+                Ui.Scan(form, full);
+                Ui.Scan(form, box);
+                Assert.Equal("此托盘已满", Ui.Text(form, "lb_error"));
+                Assert.Equal(2, Ui.Items(form, "lv_tray_Detail").Count);
+            }
+            Assert.Null(Ui.Query(other, 2).list_btc);
+        }
+
         //托盘上的箱中物料已解绑:托盘照常接受,不报网络错误
         [Fact]
         public void Tray_whose_box_has_no_materials_is_taken()

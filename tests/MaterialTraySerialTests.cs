@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -7,6 +8,13 @@ namespace DeskBind.Tests
     [Collection("ui")]
     public class MaterialTraySerialTests
     {
+        private readonly Stub stub;
+
+        public MaterialTraySerialTests(Stub stub)
+        {
+            this.stub = stub;
+        }
+
         //M2:每条码10个,每托3个条码
         [Fact]
         public void Tray_filled_with_materials_is_uploaded_with_their_numbers()
@@ -44,6 +52,19 @@ namespace DeskBind.Tests
                 Assert.Equal(new[] { "确认混托？" }, Ui.Answer(() => Ui.Scan(form, Ui.Code("M1")), DialogResult.No));
                 Assert.Equal("不同物料,未确认混托", Ui.Text(form, "lb_error"));
                 Assert.Equal(new[] { m }, Ui.Items(form, "lv_tray_Detail"));
+            }
+        }
+
+        //空托盘手工结束:无物料可上传,只设完成状态;设置失败时提示
+        [Fact]
+        public void Failed_finish_of_an_ended_tray_is_shown()
+        {
+            using (Form_Main_Material_Tray_Serial form = Ui.Open(new Form_Main_Material_Tray_Serial()))
+            {
+                Ui.Scan(form, Ui.Code("T"));
+                List<string> shown = null;
+                stub.Offline(() => shown = Ui.Answer(() => Ui.Click(form, "bt_end_tray")));
+                Assert.Equal(new[] { "网络连接超时或者失败" }, shown);
             }
         }
     }

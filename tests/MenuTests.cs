@@ -33,5 +33,21 @@ namespace DeskBind.Tests
                 XLFunctions.permission = saved;
             }
         }
+
+        //窗体缩到只剩标题栏(客户区高度0)再拉开,控件照常缩放
+        [Fact]
+        public void Menu_shrunk_to_no_client_height_resizes_again()
+        {
+            using (Form_Menu menu = Ui.Open(new Form_Menu()))
+            {
+                menu.WindowState = FormWindowState.Normal;
+                Application.DoEvents();
+                int height = menu.Height;
+                menu.Height = height - menu.ClientSize.Height;
+                Assert.Equal(0, menu.ClientSize.Height);
+                menu.Height = height;
+                Assert.True(Ui.Get<Button>(menu, "bt_query").Height > 0);
+            }
+        }
     }
 }

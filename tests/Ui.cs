@@ -14,14 +14,28 @@ namespace DeskBind.Tests
     //所有测试共用一个服务替身,按App.config中client endpoint的地址启动,测试结束时关闭
     public class Stub : IDisposable
     {
-        private readonly ServiceHost host;
+        private ServiceHost host;
+        private readonly string address = new interDelegateClient().Endpoint.Address.Uri.ToString();
 
         public Stub()
         {
             //同Program.Main
             WindowsFormsSynchronizationContext.AutoInstall = false;
-            string address = new interDelegateClient().Endpoint.Address.Uri.ToString();
             host = DeskBindStub.StubService.Start(address, System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "materials.txt"));
+        }
+
+        //服务停止(网络失败)期间执行action,之后重新启动服务(绑定关系清空)
+        public void Offline(Action action)
+        {
+            host.Close();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                host = DeskBindStub.StubService.Start(address, System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "materials.txt"));
+            }
         }
 
         public void Dispose()
