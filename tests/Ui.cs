@@ -21,7 +21,12 @@ namespace DeskBind.Tests
         {
             //同Program.Main
             WindowsFormsSynchronizationContext.AutoInstall = false;
-            host = DeskBindStub.StubService.Start(address, System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "materials.txt"));
+            host = start();
+        }
+
+        private ServiceHost start()
+        {
+            return DeskBindStub.StubService.Start(address, System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "materials.txt"));
         }
 
         //服务停止(网络失败)期间执行action,之后重新启动服务(绑定关系清空)
@@ -34,7 +39,7 @@ namespace DeskBind.Tests
             }
             finally
             {
-                host = DeskBindStub.StubService.Start(address, System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "materials.txt"));
+                host = start();
             }
         }
 
