@@ -192,14 +192,14 @@ namespace DeskBind
                     {
                         if(order==0)
                         {
-                            int j=show_query_box(str_barcode);
-                            if (j == 2)
+                            int exist=show_query_box(str_barcode);
+                            if (exist == 2)
                             {
                                 lb_error = Public_Fuc.set_error(lb_error, "已存在物箱关系,需要先解绑", "red");
                                 txt_scan.Text = "";
                                 return;
                             }
-                            if(j==0)
+                            if(exist==0)
                             {
                                 lb_error = Public_Fuc.set_error(lb_error, "网络连接超时/失败", "red");
                                 txt_scan.Text = "";

@@ -161,10 +161,10 @@ namespace DeskBind
 
                             for (int i = 0; i < box_tray_array.Count; i++)
                             {
-                                XLFunctions.struct_box_tray m_temp_tray_code = new XLFunctions.struct_box_tray();
-                                m_temp_tray_code = (XLFunctions.struct_box_tray)box_tray_array[i];
-                                m_temp_tray_code.is_mix = 1;
-                                box_tray_array[i] = m_temp_tray_code;
+                                XLFunctions.struct_box_tray m_temp = new XLFunctions.struct_box_tray();
+                                m_temp = (XLFunctions.struct_box_tray)box_tray_array[i];
+                                m_temp.is_mix = 1;
+                                box_tray_array[i] = m_temp;
                             }
                         }
                         else

@@ -16,54 +16,54 @@ namespace DeskBind
 
 		private int show_query_box(string code)
 		{
-			interPort.interDelegateClient interDelegateClient = new interPort.interDelegateClient();
-			interPort.allCollectionBean allCollectionBean = new interPort.allCollectionBean();
+			interPort.interDelegateClient interClient = new interPort.interDelegateClient();
+			interPort.allCollectionBean allCollect = new interPort.allCollectionBean();
 			int result;
 			try
 			{
-				allCollectionBean = interDelegateClient.IQueryCollection(code, 2, XLFunctions.LoginAreaCode);
-				interPort.materialBoxCollectBean[] list_mbc = allCollectionBean.list_mbc;
-				interPort.materialTrayCollectBean[] list_mtc = allCollectionBean.list_mtc;
-				interPort.boxTrayCollectBean[] list_btc = allCollectionBean.list_btc;
+				allCollect = interClient.IQueryCollection(code, 2, XLFunctions.LoginAreaCode);
+				interPort.materialBoxCollectBean[] list_mbc = allCollect.list_mbc;
+				interPort.materialTrayCollectBean[] list_mtc = allCollect.list_mtc;
+				interPort.boxTrayCollectBean[] list_btc = allCollect.list_btc;
 				if (list_mbc != null || list_mtc != null || list_btc != null)
 				{
 					if (list_btc != null)
 					{
-						foreach (interPort.boxTrayCollectBean boxTrayCollectBean in list_btc)
+						foreach (interPort.boxTrayCollectBean b in list_btc)
 						{
-							this.box_tray_bind.boxcode = boxTrayCollectBean.box_code;
-							this.box_tray_bind.traycode = boxTrayCollectBean.tray_code;
-							this.box_tray_bind.material_sap = boxTrayCollectBean.material_code;
-							this.box_tray_bind.num = boxTrayCollectBean.num;
-							this.box_tray_bind.is_mix = boxTrayCollectBean.is_mix;
+							this.box_tray_bind.boxcode = b.box_code;
+							this.box_tray_bind.traycode = b.tray_code;
+							this.box_tray_bind.material_sap = b.material_code;
+							this.box_tray_bind.num = b.num;
+							this.box_tray_bind.is_mix = b.is_mix;
 							this.box_tray_array.Add(this.box_tray_bind);
 						}
 					}
 					if (list_mbc != null)
 					{
 						this.show_material_info(list_mbc[0].code);
-						foreach (interPort.materialBoxCollectBean materialBoxCollectBean in list_mbc)
+						foreach (interPort.materialBoxCollectBean m in list_mbc)
 						{
-							ListViewItem listViewItem = new ListViewItem();
-							listViewItem.Text = materialBoxCollectBean.code;
-							this.lv_box_detail.Items.Add(listViewItem);
-							this.material_box_bind.boxcode = materialBoxCollectBean.box_code;
-							this.material_box_bind.material = materialBoxCollectBean.code;
-							this.material_box_bind.material_sap = materialBoxCollectBean.material_code;
-							this.material_box_bind.num = materialBoxCollectBean.num;
+							ListViewItem item = new ListViewItem();
+							item.Text = m.code;
+							this.lv_box_detail.Items.Add(item);
+							this.material_box_bind.boxcode = m.box_code;
+							this.material_box_bind.material = m.code;
+							this.material_box_bind.material_sap = m.material_code;
+							this.material_box_bind.num = m.num;
 							this.material_box_array.Add(this.material_box_bind);
 						}
 						this.before_material = list_mbc[0].material_code;
 					}
 					if (list_mtc != null)
 					{
-						foreach (interPort.materialTrayCollectBean materialTrayCollectBean in list_mtc)
+						foreach (interPort.materialTrayCollectBean material_tray in list_mtc)
 						{
-							this.material_tray_bind.material = materialTrayCollectBean.code;
-							this.material_tray_bind.traycode = materialTrayCollectBean.tray_code;
-							this.material_tray_bind.material_sap = materialTrayCollectBean.material_code;
-							this.material_tray_bind.num = materialTrayCollectBean.num;
-							this.material_tray_bind.is_mix = materialTrayCollectBean.is_mix;
+							this.material_tray_bind.material = material_tray.code;
+							this.material_tray_bind.traycode = material_tray.tray_code;
+							this.material_tray_bind.material_sap = material_tray.material_code;
+							this.material_tray_bind.num = material_tray.num;
+							this.material_tray_bind.is_mix = material_tray.is_mix;
 							this.material_tray_array.Add(this.material_tray_bind);
 						}
 					}
@@ -87,34 +87,34 @@ namespace DeskBind
 		{
 			if (e.KeyChar == '\r')
 			{
-				string text = this.txt_scan.Text;
-				string text2 = this.lb_box_code.Text;
-				if (text.Length < 7)
+				string str_barcode = this.txt_scan.Text;
+				string box_code = this.lb_box_code.Text;
+				if (str_barcode.Length < 7)
 				{
 					this.txt_scan.Text = "";
 				}
 				else
 				{
 					this.lb_error.Text = "";
-					if (this.box_f.IndexOf(text.Substring(0, 1)) > -1)
+					if (this.box_f.IndexOf(str_barcode.Substring(0, 1)) > -1)
 					{
 						if (this.order == 0)
 						{
-							int num = this.show_query_box(text);
-							if (num == 0)
+							int exist = this.show_query_box(str_barcode);
+							if (exist == 0)
 							{
 								this.lb_error = Public_Fuc.set_error(this.lb_error, "网络连接超时/失败", "red");
 								this.txt_scan.Text = "";
 								return;
 							}
-							this.m_box_code = text;
-							this.lb_box_code.Text = text;
+							this.m_box_code = str_barcode;
+							this.lb_box_code.Text = str_barcode;
 							this.order = 1;
 						}
 					}
-					if (this.material_f.IndexOf(text.Substring(0, 1)) > -1 && this.order == 1)
+					if (this.material_f.IndexOf(str_barcode.Substring(0, 1)) > -1 && this.order == 1)
 					{
-						if (!this.show_material_info(text))
+						if (!this.show_material_info(str_barcode))
 						{
 							this.lb_error = Public_Fuc.set_error(this.lb_error, "此条码无料号", "red");
 							this.txt_scan.Text = "";
@@ -126,7 +126,7 @@ namespace DeskBind
 							this.txt_scan.Text = "";
 							return;
 						}
-						if (Public_Fuc.lv_is_exist(this.lv_box_detail, text))
+						if (Public_Fuc.lv_is_exist(this.lv_box_detail, str_barcode))
 						{
 							this.lb_error = Public_Fuc.set_error(this.lb_error, "此编码已扫描", "red");
 							this.txt_scan.Text = "";
@@ -139,10 +139,10 @@ namespace DeskBind
 							return;
 						}
 						this.before_material = this.m_material_code_sap;
-						this.lv_box_detail.Items.Add(text);
+						this.lv_box_detail.Items.Add(str_barcode);
 						this.lb_error = Public_Fuc.set_error(this.lb_error, "扫描成功", "green");
-						this.material_box_bind.material = text;
-						this.material_box_bind.boxcode = text2;
+						this.material_box_bind.material = str_barcode;
+						this.material_box_bind.boxcode = box_code;
 						this.material_box_bind.num = this.num;
 						this.material_box_bind.material_sap = this.m_material_code_sap;
 						this.material_box_array.Add(this.material_box_bind);
@@ -156,10 +156,10 @@ namespace DeskBind
 							this.lv_box_his.BeginUpdate();
 							for (int i = 0; i < 1; i++)
 							{
-								ListViewItem listViewItem = new ListViewItem();
-								listViewItem.Text = text2;
-								listViewItem.SubItems.Add(this.lv_box_detail.Items.Count.ToString());
-								this.lv_box_his.Items.Add(listViewItem);
+								ListViewItem item = new ListViewItem();
+								item.Text = box_code;
+								item.SubItems.Add(this.lv_box_detail.Items.Count.ToString());
+								this.lv_box_his.Items.Add(item);
 							}
 							this.lv_box_his.EndUpdate();
 							new Public_Fuc().set_is_ok(this.m_box_code, 2, 1);
@@ -193,10 +193,10 @@ namespace DeskBind
 				this.lv_box_his.BeginUpdate();
 				for (int i = 0; i < 1; i++)
 				{
-					ListViewItem listViewItem = new ListViewItem();
-					listViewItem.Text = this.m_box_code;
-					listViewItem.SubItems.Add(this.lv_box_detail.Items.Count.ToString());
-					this.lv_box_his.Items.Add(listViewItem);
+					ListViewItem item = new ListViewItem();
+					item.Text = this.m_box_code;
+					item.SubItems.Add(this.lv_box_detail.Items.Count.ToString());
+					this.lv_box_his.Items.Add(item);
 				}
 				this.lv_box_his.EndUpdate();
 				new Public_Fuc().set_is_ok(this.m_box_code, 2, 1);
@@ -235,15 +235,15 @@ namespace DeskBind
 
 		private bool show_material_info(string code)
 		{
-			interPort.materialInfoBean materialInfoBean = new Public_Fuc().GetMaterialInfo(code);
-			if (materialInfoBean != null)
+			interPort.materialInfoBean material_bean = new Public_Fuc().GetMaterialInfo(code);
+			if (material_bean != null)
 			{
 				this.lb_material_code.Text = code;
-				this.lb_material_sap.Text = materialInfoBean.material_sap_code;
-				this.lb_material_sap_name.Text = materialInfoBean.material_sap_name;
-				this.num = materialInfoBean.material_num;
-				this.box_num = materialInfoBean.material_box_count;
-				this.m_material_code_sap = materialInfoBean.material_sap_code;
+				this.lb_material_sap.Text = material_bean.material_sap_code;
+				this.lb_material_sap_name.Text = material_bean.material_sap_name;
+				this.num = material_bean.material_num;
+				this.box_num = material_bean.material_box_count;
+				this.m_material_code_sap = material_bean.material_sap_code;
 				return true;
 			}
 			return false;
@@ -266,16 +266,16 @@ namespace DeskBind
 
 		private bool upload_material_box()
 		{
-			interPort.interDelegateClient interDelegateClient = new interPort.interDelegateClient();
+			interPort.interDelegateClient interClient = new interPort.interDelegateClient();
 			interPort.materialBoxCollectBean[] array = new interPort.materialBoxCollectBean[this.material_box_array.Count];
 			for (int i = 0; i < this.material_box_array.Count; i++)
 			{
-				interPort.materialBoxCollectBean materialBoxCollectBean = new interPort.materialBoxCollectBean();
-				materialBoxCollectBean.code = ((XLFunctions.struct_material_box)this.material_box_array[i]).material;
-				materialBoxCollectBean.box_code = ((XLFunctions.struct_material_box)this.material_box_array[i]).boxcode;
-				materialBoxCollectBean.material_code = ((XLFunctions.struct_material_box)this.material_box_array[i]).material_sap;
-				materialBoxCollectBean.num = ((XLFunctions.struct_material_box)this.material_box_array[i]).num;
-				array[i] = materialBoxCollectBean;
+				interPort.materialBoxCollectBean m = new interPort.materialBoxCollectBean();
+				m.code = ((XLFunctions.struct_material_box)this.material_box_array[i]).material;
+				m.box_code = ((XLFunctions.struct_material_box)this.material_box_array[i]).boxcode;
+				m.material_code = ((XLFunctions.struct_material_box)this.material_box_array[i]).material_sap;
+				m.num = ((XLFunctions.struct_material_box)this.material_box_array[i]).num;
+				array[i] = m;
 			}
 			if (array == null)
 			{
@@ -284,7 +284,7 @@ namespace DeskBind
 			bool result;
 			try
 			{
-				if (interDelegateClient.IGetMaterialBox(array, XLFunctions.LoginAreaCode, XLFunctions.LoginName))
+				if (interClient.IGetMaterialBox(array, XLFunctions.LoginAreaCode, XLFunctions.LoginName))
 				{
 					this.lb_error = Public_Fuc.set_error(this.lb_error, "上传成功", "green");
 					this.material_box_array.Clear();
@@ -306,17 +306,17 @@ namespace DeskBind
 
 		private bool upload_box_tray()
 		{
-			interPort.interDelegateClient interDelegateClient = new interPort.interDelegateClient();
+			interPort.interDelegateClient interClient = new interPort.interDelegateClient();
 			interPort.boxTrayCollectBean[] array = new interPort.boxTrayCollectBean[this.box_tray_array.Count];
 			for (int i = 0; i < this.box_tray_array.Count; i++)
 			{
-				interPort.boxTrayCollectBean boxTrayCollectBean = new interPort.boxTrayCollectBean();
-				boxTrayCollectBean.box_code = ((XLFunctions.struct_box_tray)this.box_tray_array[i]).boxcode;
-				boxTrayCollectBean.tray_code = ((XLFunctions.struct_box_tray)this.box_tray_array[i]).traycode;
-				boxTrayCollectBean.material_code = ((XLFunctions.struct_box_tray)this.box_tray_array[i]).material_sap;
-				boxTrayCollectBean.num = ((XLFunctions.struct_box_tray)this.box_tray_array[i]).num;
-				boxTrayCollectBean.is_mix = ((XLFunctions.struct_box_tray)this.box_tray_array[i]).is_mix;
-				array[i] = boxTrayCollectBean;
+				interPort.boxTrayCollectBean m = new interPort.boxTrayCollectBean();
+				m.box_code = ((XLFunctions.struct_box_tray)this.box_tray_array[i]).boxcode;
+				m.tray_code = ((XLFunctions.struct_box_tray)this.box_tray_array[i]).traycode;
+				m.material_code = ((XLFunctions.struct_box_tray)this.box_tray_array[i]).material_sap;
+				m.num = ((XLFunctions.struct_box_tray)this.box_tray_array[i]).num;
+				m.is_mix = ((XLFunctions.struct_box_tray)this.box_tray_array[i]).is_mix;
+				array[i] = m;
 			}
 			if (array == null)
 			{
@@ -325,7 +325,7 @@ namespace DeskBind
 			bool result;
 			try
 			{
-				if (interDelegateClient.IGetBoxTray(array, XLFunctions.LoginAreaCode, XLFunctions.LoginName))
+				if (interClient.IGetBoxTray(array, XLFunctions.LoginAreaCode, XLFunctions.LoginName))
 				{
 					this.lb_error = Public_Fuc.set_error(this.lb_error, "上传成功", "green");
 					this.box_tray_array.Clear();
@@ -347,17 +347,17 @@ namespace DeskBind
 
 		private bool upload_material_tray()
 		{
-			interPort.interDelegateClient interDelegateClient = new interPort.interDelegateClient();
+			interPort.interDelegateClient interClient = new interPort.interDelegateClient();
 			interPort.materialTrayCollectBean[] array = new interPort.materialTrayCollectBean[this.material_tray_array.Count];
 			for (int i = 0; i < this.material_tray_array.Count; i++)
 			{
-				interPort.materialTrayCollectBean materialTrayCollectBean = new interPort.materialTrayCollectBean();
-				materialTrayCollectBean.code = ((XLFunctions.struct_material_tray)this.material_tray_array[i]).material;
-				materialTrayCollectBean.tray_code = ((XLFunctions.struct_material_tray)this.material_tray_array[i]).traycode;
-				materialTrayCollectBean.material_code = ((XLFunctions.struct_material_tray)this.material_tray_array[i]).material_sap;
-				materialTrayCollectBean.num = ((XLFunctions.struct_material_tray)this.material_tray_array[i]).num;
-				materialTrayCollectBean.is_mix = ((XLFunctions.struct_material_tray)this.material_tray_array[i]).is_mix;
-				array[i] = materialTrayCollectBean;
+				interPort.materialTrayCollectBean m = new interPort.materialTrayCollectBean();
+				m.code = ((XLFunctions.struct_material_tray)this.material_tray_array[i]).material;
+				m.tray_code = ((XLFunctions.struct_material_tray)this.material_tray_array[i]).traycode;
+				m.material_code = ((XLFunctions.struct_material_tray)this.material_tray_array[i]).material_sap;
+				m.num = ((XLFunctions.struct_material_tray)this.material_tray_array[i]).num;
+				m.is_mix = ((XLFunctions.struct_material_tray)this.material_tray_array[i]).is_mix;
+				array[i] = m;
 			}
 			if (array.Length == 0)
 			{
@@ -367,7 +367,7 @@ namespace DeskBind
 			bool result;
 			try
 			{
-				if (interDelegateClient.IGetMaterialTray(array, XLFunctions.LoginAreaCode, XLFunctions.LoginName))
+				if (interClient.IGetMaterialTray(array, XLFunctions.LoginAreaCode, XLFunctions.LoginName))
 				{
 					this.lb_error = Public_Fuc.set_error(this.lb_error, "上传成功", "green");
 					this.material_tray_array.Clear();
@@ -433,19 +433,19 @@ namespace DeskBind
 
 		private void lv_box_detail_DoubleClick(object sender, EventArgs e)
 		{
-			string text = this.lv_box_detail.SelectedItems[0].Text;
-			int num = 0;
+			string code = this.lv_box_detail.SelectedItems[0].Text;
+			int material_num = 0;
 			for (int i = 0; i < this.material_box_array.Count; i++)
 			{
-				XLFunctions.struct_material_box struct_material_box = (XLFunctions.struct_material_box)this.material_box_array[i];
-				if (struct_material_box.material == text)
+				XLFunctions.struct_material_box m_temp = (XLFunctions.struct_material_box)this.material_box_array[i];
+				if (m_temp.material == code)
 				{
-					num = struct_material_box.num;
+					material_num = m_temp.num;
 				}
 			}
-			Form_Main_Change_Num form_Main_Change_Num = new Form_Main_Change_Num(this.lv_box_detail.SelectedItems[0].Text, this.material_box_array, null, num);
-			form_Main_Change_Num.ShowDialog();
-			this.material_box_array = form_Main_Change_Num.material_box_array_new;
+			Form_Main_Change_Num fmn = new Form_Main_Change_Num(this.lv_box_detail.SelectedItems[0].Text, this.material_box_array, null, material_num);
+			fmn.ShowDialog();
+			this.material_box_array = fmn.material_box_array_new;
 		}
 
 		protected override void Dispose(bool disposing)

@@ -228,17 +228,17 @@ namespace DeskBind
 
                                         for (int i = 0; i < box_tray_array.Count; i++)
                                         {
-                                            XLFunctions.struct_box_tray m_temp_tray_code = new XLFunctions.struct_box_tray();
-                                            m_temp_tray_code = (XLFunctions.struct_box_tray)box_tray_array[i];
-                                            m_temp_tray_code.is_mix = 1;
-                                            box_tray_array[i] = m_temp_tray_code;
+                                            XLFunctions.struct_box_tray m_temp = new XLFunctions.struct_box_tray();
+                                            m_temp = (XLFunctions.struct_box_tray)box_tray_array[i];
+                                            m_temp.is_mix = 1;
+                                            box_tray_array[i] = m_temp;
                                         }
                                         for (int i = 0; i < material_tray_array.Count; i++)
                                         {
-                                            XLFunctions.struct_material_tray m_temp_tray_code = new XLFunctions.struct_material_tray();
-                                            m_temp_tray_code = (XLFunctions.struct_material_tray)material_tray_array[i];
-                                            m_temp_tray_code.is_mix = 1;
-                                            material_tray_array[i] = m_temp_tray_code;
+                                            XLFunctions.struct_material_tray m_temp = new XLFunctions.struct_material_tray();
+                                            m_temp = (XLFunctions.struct_material_tray)material_tray_array[i];
+                                            m_temp.is_mix = 1;
+                                            material_tray_array[i] = m_temp;
                                         }
                                     }
                                     else
@@ -419,17 +419,17 @@ namespace DeskBind
                                             set_mix_status();
                                             for (int i = 0; i < box_tray_array.Count; i++)
                                             {
-                                                XLFunctions.struct_box_tray m_temp_tray_code = new XLFunctions.struct_box_tray();
-                                                m_temp_tray_code = (XLFunctions.struct_box_tray)box_tray_array[i];
-                                                m_temp_tray_code.is_mix = 1;
-                                                box_tray_array[i] = m_temp_tray_code;
+                                                XLFunctions.struct_box_tray m_temp = new XLFunctions.struct_box_tray();
+                                                m_temp = (XLFunctions.struct_box_tray)box_tray_array[i];
+                                                m_temp.is_mix = 1;
+                                                box_tray_array[i] = m_temp;
                                             }
                                             for (int i = 0; i < material_tray_array.Count; i++)
                                             {
-                                                XLFunctions.struct_material_tray m_temp_tray_code = new XLFunctions.struct_material_tray();
-                                                m_temp_tray_code = (XLFunctions.struct_material_tray)material_tray_array[i];
-                                                m_temp_tray_code.is_mix = 1;
-                                                material_tray_array[i] = m_temp_tray_code;
+                                                XLFunctions.struct_material_tray m_temp = new XLFunctions.struct_material_tray();
+                                                m_temp = (XLFunctions.struct_material_tray)material_tray_array[i];
+                                                m_temp.is_mix = 1;
+                                                material_tray_array[i] = m_temp;
                                             }
                                         }
                                         else
@@ -958,16 +958,16 @@ namespace DeskBind
                 return;
             }
             string code = lv_box_detail.SelectedItems[0].Text;
-            int material__num = 0;
+            int material_num = 0;
             for (int i = 0; i < material_box_array.Count; i++)
             {
                 XLFunctions.struct_material_box m_temp = (XLFunctions.struct_material_box)material_box_array[i];
                 if (m_temp.material == code)
                 {
-                    material__num = m_temp.num;
+                    material_num = m_temp.num;
                 }
             }
-            Form_Main_Change_Num fmn = new Form_Main_Change_Num(code, material_box_array, null, material__num);
+            Form_Main_Change_Num fmn = new Form_Main_Change_Num(code, material_box_array, null, material_num);
             fmn.ShowDialog();
             material_box_array = fmn.material_box_array_new;
 

@@ -201,10 +201,10 @@ namespace DeskBind
                                         set_mix_status();
                                         for (int i = 0; i < material_tray_array.Count; i++)
                                         {
-                                            XLFunctions.struct_material_tray m_temp_tray_code = new XLFunctions.struct_material_tray();
-                                            m_temp_tray_code = (XLFunctions.struct_material_tray)material_tray_array[i];
-                                            m_temp_tray_code.is_mix = 1;
-                                            material_tray_array[i] = m_temp_tray_code;
+                                            XLFunctions.struct_material_tray m_temp = new XLFunctions.struct_material_tray();
+                                            m_temp = (XLFunctions.struct_material_tray)material_tray_array[i];
+                                            m_temp.is_mix = 1;
+                                            material_tray_array[i] = m_temp;
                                         }
                                     }
                                     else
@@ -469,16 +469,16 @@ namespace DeskBind
             }
             ListViewItem selected = lv_tray_Detail.SelectedItems[0];
             string code = selected.Text;
-            int material__num = 0;
+            int material_num = 0;
             for (int i = 0; i < material_tray_array.Count; i++)
             {
                 XLFunctions.struct_material_tray m_temp = (XLFunctions.struct_material_tray)material_tray_array[i];
                 if (m_temp.material == code)
                 {
-                    material__num = m_temp.num;
+                    material_num = m_temp.num;
                 }
             }
-            Form_Main_Change_Num fmn = new Form_Main_Change_Num(code, null, material_tray_array, material__num);
+            Form_Main_Change_Num fmn = new Form_Main_Change_Num(code, null, material_tray_array, material_num);
             fmn.ShowDialog();
             material_tray_array = fmn.material_tray_array_new;
             //数量显示

@@ -145,16 +145,16 @@ namespace DeskBind
         //type 为标识，1：物料条码 2：箱码 3：托盘
         private bool query(string code, int type)
         {
-            interDelegateClient socketobj = new interDelegateClient();
-            allCollectionBean socket_bean = new allCollectionBean();
+            interDelegateClient interClient = new interDelegateClient();
+            allCollectionBean allCollect = new allCollectionBean();
 
             try
             {
-                socket_bean = socketobj.IQueryCollection(code, type,XLFunctions.LoginAreaCode);
+                allCollect = interClient.IQueryCollection(code, type,XLFunctions.LoginAreaCode);
 
-                materialBoxCollectBean[] list_mbc = socket_bean.list_mbc; //物料和箱关系集合
-                materialTrayCollectBean[] list_mtc = socket_bean.list_mtc; //物料和托盘关系集合
-                boxTrayCollectBean[] list_btc = socket_bean.list_btc; //箱和托盘关系集合
+                materialBoxCollectBean[] list_mbc = allCollect.list_mbc; //物料和箱关系集合
+                materialTrayCollectBean[] list_mtc = allCollect.list_mtc; //物料和托盘关系集合
+                boxTrayCollectBean[] list_btc = allCollect.list_btc; //箱和托盘关系集合
 
                 //如果3个集合都为空，说明此条码无绑定关系
                 if (list_mbc != null || list_btc != null || list_mtc != null)
