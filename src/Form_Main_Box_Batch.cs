@@ -152,10 +152,9 @@ namespace DeskBind
         private int show_query_box(string code)
         {
             interPort.interDelegateClient send = new interPort.interDelegateClient();
-            interPort.allCollectionBean qc = new interPort.allCollectionBean();
             try
             {
-                qc = send.IQueryCollection(code, 2, XLFunctions.LoginAreaCode);
+                interPort.allCollectionBean qc = send.IQueryCollection(code, 2, XLFunctions.LoginAreaCode);
                 interPort.materialBoxCollectBean[] list_mbc = qc.list_mbc;
                 interPort.materialTrayCollectBean[] list_mtc = qc.list_mtc;
                 interPort.boxTrayCollectBean[] list_btc = qc.list_btc;

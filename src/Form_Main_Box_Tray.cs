@@ -67,10 +67,9 @@ namespace DeskBind
         private bool show_query_tray(string code)
         {
             interDelegateClient interClient = new interDelegateClient();
-            allCollectionBean allCollect = new allCollectionBean();
             try
             {
-                allCollect = interClient.IQueryCollection(code, 3, XLFunctions.LoginAreaCode);
+                allCollectionBean allCollect = interClient.IQueryCollection(code, 3, XLFunctions.LoginAreaCode);
 
                 materialBoxCollectBean[] list_mbc = allCollect.list_mbc;
                 materialTrayCollectBean[] list_mtc = allCollect.list_mtc;
@@ -129,10 +128,9 @@ namespace DeskBind
         private int show_query_box(string code)
         {
             interDelegateClient interClient = new interDelegateClient();
-            allCollectionBean allCollect = new allCollectionBean();
             try
             {
-                allCollect = interClient.IQueryCollection(code, 2, XLFunctions.LoginAreaCode);
+                allCollectionBean allCollect = interClient.IQueryCollection(code, 2, XLFunctions.LoginAreaCode);
 
                 materialBoxCollectBean[] list_mbc = allCollect.list_mbc;
                 boxTrayCollectBean[] list_btc = allCollect.list_btc;
@@ -161,8 +159,7 @@ namespace DeskBind
 
                             for (int i = 0; i < box_tray_array.Count; i++)
                             {
-                                XLFunctions.struct_box_tray m_temp = new XLFunctions.struct_box_tray();
-                                m_temp = (XLFunctions.struct_box_tray)box_tray_array[i];
+                                XLFunctions.struct_box_tray m_temp = (XLFunctions.struct_box_tray)box_tray_array[i];
                                 m_temp.is_mix = 1;
                                 box_tray_array[i] = m_temp;
                             }

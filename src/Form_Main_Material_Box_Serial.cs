@@ -17,11 +17,9 @@ namespace DeskBind
 		private int show_query_box(string code)
 		{
 			interPort.interDelegateClient interClient = new interPort.interDelegateClient();
-			interPort.allCollectionBean allCollect = new interPort.allCollectionBean();
-			int result;
 			try
 			{
-				allCollect = interClient.IQueryCollection(code, 2, XLFunctions.LoginAreaCode);
+				interPort.allCollectionBean allCollect = interClient.IQueryCollection(code, 2, XLFunctions.LoginAreaCode);
 				interPort.materialBoxCollectBean[] list_mbc = allCollect.list_mbc;
 				interPort.materialTrayCollectBean[] list_mtc = allCollect.list_mtc;
 				interPort.boxTrayCollectBean[] list_btc = allCollect.list_btc;
@@ -73,14 +71,13 @@ namespace DeskBind
 						return 4;
 					}
 				}
-				result = 5;
+				return 5;
 			}
 			catch (Exception)
 			{
 				MessageBox.Show("网络连接超时或者失败");
-				result = 0;
+				return 0;
 			}
-			return result;
 		}
 
 		private void txt_scan_KeyPress(object sender, KeyPressEventArgs e)
@@ -281,27 +278,25 @@ namespace DeskBind
 			{
 				return true;
 			}
-			bool result;
 			try
 			{
 				if (interClient.IGetMaterialBox(array, XLFunctions.LoginAreaCode, XLFunctions.LoginName))
 				{
 					this.lb_error = Public_Fuc.set_error(this.lb_error, "上传成功", "green");
 					this.material_box_array.Clear();
-					result = true;
+					return true;
 				}
 				else
 				{
 					this.lb_error = Public_Fuc.set_error(this.lb_error, "上传失败", "red");
-					result = false;
+					return false;
 				}
 			}
 			catch (Exception)
 			{
 				MessageBox.Show("网络连接超时或者失败");
-				result = false;
+				return false;
 			}
-			return result;
 		}
 
 		private bool upload_box_tray()
@@ -322,27 +317,25 @@ namespace DeskBind
 			{
 				return true;
 			}
-			bool result;
 			try
 			{
 				if (interClient.IGetBoxTray(array, XLFunctions.LoginAreaCode, XLFunctions.LoginName))
 				{
 					this.lb_error = Public_Fuc.set_error(this.lb_error, "上传成功", "green");
 					this.box_tray_array.Clear();
-					result = true;
+					return true;
 				}
 				else
 				{
 					this.lb_error = Public_Fuc.set_error(this.lb_error, "上传失败", "red");
-					result = false;
+					return false;
 				}
 			}
 			catch (Exception)
 			{
 				MessageBox.Show("网络连接超时或者失败");
-				result = false;
+				return false;
 			}
-			return result;
 		}
 
 		private bool upload_material_tray()
@@ -364,7 +357,6 @@ namespace DeskBind
 				this.txt_scan.Text = "";
 				return true;
 			}
-			bool result;
 			try
 			{
 				if (interClient.IGetMaterialTray(array, XLFunctions.LoginAreaCode, XLFunctions.LoginName))
@@ -372,21 +364,20 @@ namespace DeskBind
 					this.lb_error = Public_Fuc.set_error(this.lb_error, "上传成功", "green");
 					this.material_tray_array.Clear();
 					this.txt_scan.Text = "";
-					result = true;
+					return true;
 				}
 				else
 				{
 					this.lb_error = Public_Fuc.set_error(this.lb_error, "上传失败", "red");
 					this.txt_scan.Text = "";
-					result = false;
+					return false;
 				}
 			}
 			catch (Exception)
 			{
 				MessageBox.Show("网络连接超时或者失败");
-				result = false;
+				return false;
 			}
-			return result;
 		}
 
 		private bool box_is_full()

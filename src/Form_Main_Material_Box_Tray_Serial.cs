@@ -84,16 +84,14 @@ namespace DeskBind
         private bool show_query_tray(string code)
         {
             interDelegateClient interClient = new interDelegateClient();
-            allCollectionBean allCollect = new allCollectionBean();
             try
             {
-                allCollect = interClient.IQueryCollection(code, 3, XLFunctions.LoginAreaCode);
+                allCollectionBean allCollect = interClient.IQueryCollection(code, 3, XLFunctions.LoginAreaCode);
 
                 materialBoxCollectBean[] list_mbc = allCollect.list_mbc;
                 materialTrayCollectBean[] list_mtc = allCollect.list_mtc;
                 boxTrayCollectBean[] list_btc = allCollect.list_btc;
 
-                materialBoxCollectBean materialBox = new materialBoxCollectBean();
 
                 
                 if (list_btc != null||list_mbc!=null||list_mtc!=null)
@@ -179,15 +177,13 @@ namespace DeskBind
         private int show_query_box(string code)
         {
             interDelegateClient interClient = new interDelegateClient();
-            allCollectionBean allCollect = new allCollectionBean();
             try
             {
-                allCollect = interClient.IQueryCollection(code, 2, XLFunctions.LoginAreaCode);
+                allCollectionBean allCollect = interClient.IQueryCollection(code, 2, XLFunctions.LoginAreaCode);
 
                 materialBoxCollectBean[] list_mbc = allCollect.list_mbc;
                 materialTrayCollectBean[] list_mtc = allCollect.list_mtc;
                 boxTrayCollectBean[] list_btc = allCollect.list_btc;
-                materialBoxCollectBean materialBox = new materialBoxCollectBean();
 
                 if (list_btc != null || list_mbc != null || list_mtc != null)
                 {
@@ -228,15 +224,13 @@ namespace DeskBind
 
                                         for (int i = 0; i < box_tray_array.Count; i++)
                                         {
-                                            XLFunctions.struct_box_tray m_temp = new XLFunctions.struct_box_tray();
-                                            m_temp = (XLFunctions.struct_box_tray)box_tray_array[i];
+                                            XLFunctions.struct_box_tray m_temp = (XLFunctions.struct_box_tray)box_tray_array[i];
                                             m_temp.is_mix = 1;
                                             box_tray_array[i] = m_temp;
                                         }
                                         for (int i = 0; i < material_tray_array.Count; i++)
                                         {
-                                            XLFunctions.struct_material_tray m_temp = new XLFunctions.struct_material_tray();
-                                            m_temp = (XLFunctions.struct_material_tray)material_tray_array[i];
+                                            XLFunctions.struct_material_tray m_temp = (XLFunctions.struct_material_tray)material_tray_array[i];
                                             m_temp.is_mix = 1;
                                             material_tray_array[i] = m_temp;
                                         }
@@ -419,15 +413,13 @@ namespace DeskBind
                                             set_mix_status();
                                             for (int i = 0; i < box_tray_array.Count; i++)
                                             {
-                                                XLFunctions.struct_box_tray m_temp = new XLFunctions.struct_box_tray();
-                                                m_temp = (XLFunctions.struct_box_tray)box_tray_array[i];
+                                                XLFunctions.struct_box_tray m_temp = (XLFunctions.struct_box_tray)box_tray_array[i];
                                                 m_temp.is_mix = 1;
                                                 box_tray_array[i] = m_temp;
                                             }
                                             for (int i = 0; i < material_tray_array.Count; i++)
                                             {
-                                                XLFunctions.struct_material_tray m_temp = new XLFunctions.struct_material_tray();
-                                                m_temp = (XLFunctions.struct_material_tray)material_tray_array[i];
+                                                XLFunctions.struct_material_tray m_temp = (XLFunctions.struct_material_tray)material_tray_array[i];
                                                 m_temp.is_mix = 1;
                                                 material_tray_array[i] = m_temp;
                                             }

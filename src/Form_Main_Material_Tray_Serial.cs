@@ -69,10 +69,9 @@ namespace DeskBind
         private bool show_query_tray(string code)
         {
             interDelegateClient interClient = new interDelegateClient();
-            allCollectionBean allCollect = new allCollectionBean();
             try
             {
-                allCollect = interClient.IQueryCollection(code, 3, XLFunctions.LoginAreaCode);
+                allCollectionBean allCollect = interClient.IQueryCollection(code, 3, XLFunctions.LoginAreaCode);
 
                 materialBoxCollectBean[] list_mbc = allCollect.list_mbc;
                 materialTrayCollectBean[] list_mtc = allCollect.list_mtc;
@@ -201,8 +200,7 @@ namespace DeskBind
                                         set_mix_status();
                                         for (int i = 0; i < material_tray_array.Count; i++)
                                         {
-                                            XLFunctions.struct_material_tray m_temp = new XLFunctions.struct_material_tray();
-                                            m_temp = (XLFunctions.struct_material_tray)material_tray_array[i];
+                                            XLFunctions.struct_material_tray m_temp = (XLFunctions.struct_material_tray)material_tray_array[i];
                                             m_temp.is_mix = 1;
                                             material_tray_array[i] = m_temp;
                                         }

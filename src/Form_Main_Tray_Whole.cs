@@ -121,10 +121,9 @@ namespace DeskBind
         private int show_query_tray(string code)
         {
             interPort.interDelegateClient send = new interPort.interDelegateClient();
-            interPort.allCollectionBean qc = new interPort.allCollectionBean();
             try
             {
-                qc = send.IQueryCollection(code, 3, XLFunctions.LoginAreaCode);
+                interPort.allCollectionBean qc = send.IQueryCollection(code, 3, XLFunctions.LoginAreaCode);
                 interPort.materialBoxCollectBean[] list_mbc = qc.list_mbc;
                 interPort.materialTrayCollectBean[] list_mtc = qc.list_mtc;
 

@@ -146,11 +146,10 @@ namespace DeskBind
         private bool query(string code, int type)
         {
             interDelegateClient interClient = new interDelegateClient();
-            allCollectionBean allCollect = new allCollectionBean();
 
             try
             {
-                allCollect = interClient.IQueryCollection(code, type,XLFunctions.LoginAreaCode);
+                allCollectionBean allCollect = interClient.IQueryCollection(code, type,XLFunctions.LoginAreaCode);
 
                 materialBoxCollectBean[] list_mbc = allCollect.list_mbc; //物料和箱关系集合
                 materialTrayCollectBean[] list_mtc = allCollect.list_mtc; //物料和托盘关系集合
