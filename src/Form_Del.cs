@@ -30,15 +30,15 @@ namespace DeskBind
         public Form_Del(int type)
         {
             InitializeComponent();
-            if (type == 1)
+            if (type == (int)CodeType.MATERIAL)
             {
                 label1.Text = "物料" + label1.Text;
             }
-            else if (type == 2)
+            else if (type == (int)CodeType.BOX)
             {
                 label1.Text = "箱码" + label1.Text;
             }
-            else if (type == 3)
+            else if (type == (int)CodeType.TRAY)
             {
                 label1.Text = "托盘" + label1.Text;
             }
@@ -58,7 +58,7 @@ namespace DeskBind
                 String now = txt_sacn.Text;
                 lb_code.Text = txt_sacn.Text;
 
-                if (m_type == 1)
+                if (m_type == (int)CodeType.MATERIAL)
                 {
                     if (now.Length > 0 && material_f.IndexOf(now.Substring(0, 1)) > -1)
                     {
@@ -86,7 +86,7 @@ namespace DeskBind
                     }
                   
                 }
-                if (m_type == 2)
+                if (m_type == (int)CodeType.BOX)
                 {
                     if (now.Length > 0 && box_f.IndexOf(now.Substring(0, 1)) > -1)
                     {
@@ -113,7 +113,7 @@ namespace DeskBind
                         MessageBox.Show("该条码不是箱码!");
                     }
                 }
-                if (m_type == 3)
+                if (m_type == (int)CodeType.TRAY)
                 {
                     if (now.Length > 0 && tray_f.IndexOf(now.Substring(0, 1)) > -1)
                     {

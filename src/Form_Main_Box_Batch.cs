@@ -154,7 +154,7 @@ namespace DeskBind
             interPort.interDelegateClient send = new interPort.interDelegateClient();
             try
             {
-                interPort.allCollectionBean qc = send.IQueryCollection(code, 2, XLFunctions.LoginAreaCode);
+                interPort.allCollectionBean qc = send.IQueryCollection(code, (int)CodeType.BOX, XLFunctions.LoginAreaCode);
                 interPort.materialBoxCollectBean[] list_mbc = qc.list_mbc;
                 interPort.materialTrayCollectBean[] list_mtc = qc.list_mtc;
                 interPort.boxTrayCollectBean[] list_btc = qc.list_btc;
@@ -177,7 +177,7 @@ namespace DeskBind
 
         private void txt_scan_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == '\r')
             {
                 string str_barcode = this.txt_scan.Text;
                 if (str_barcode.Length < 4)

@@ -19,7 +19,7 @@ namespace DeskBind
 			interPort.interDelegateClient interClient = new interPort.interDelegateClient();
 			try
 			{
-				interPort.allCollectionBean allCollect = interClient.IQueryCollection(code, 2, XLFunctions.LoginAreaCode);
+				interPort.allCollectionBean allCollect = interClient.IQueryCollection(code, (int)CodeType.BOX, XLFunctions.LoginAreaCode);
 				interPort.materialBoxCollectBean[] list_mbc = allCollect.list_mbc;
 				interPort.materialTrayCollectBean[] list_mtc = allCollect.list_mtc;
 				interPort.boxTrayCollectBean[] list_btc = allCollect.list_btc;
@@ -65,7 +65,7 @@ namespace DeskBind
 							this.material_tray_array.Add(this.material_tray_bind);
 						}
 					}
-					new Public_Fuc().set_is_ok(code, 2, 0);
+					new Public_Fuc().set_is_ok(code, (int)CodeType.BOX, 0);
 					if (list_mbc != null && list_mbc.Length == this.box_num)
 					{
 						return 4;
@@ -159,7 +159,7 @@ namespace DeskBind
 								this.lv_box_his.Items.Add(item);
 							}
 							this.lv_box_his.EndUpdate();
-							new Public_Fuc().set_is_ok(this.m_box_code, 2, 1);
+							new Public_Fuc().set_is_ok(this.m_box_code, (int)CodeType.BOX, 1);
 							this.clear_All();
 							this.order = 0;
 						}
@@ -196,7 +196,7 @@ namespace DeskBind
 					this.lv_box_his.Items.Add(item);
 				}
 				this.lv_box_his.EndUpdate();
-				new Public_Fuc().set_is_ok(this.m_box_code, 2, 1);
+				new Public_Fuc().set_is_ok(this.m_box_code, (int)CodeType.BOX, 1);
 				this.order = 0;
 				this.lv_box_detail.Items.Clear();
 				this.lb_box_code.Text = "";

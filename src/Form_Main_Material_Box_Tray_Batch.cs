@@ -150,7 +150,7 @@ namespace DeskBind
             interPort.interDelegateClient send = new interPort.interDelegateClient();
             try
             {
-                send.IQueryCollection(code, 3, XLFunctions.LoginAreaCode);
+                send.IQueryCollection(code, (int)CodeType.TRAY, XLFunctions.LoginAreaCode);
                 return true;
             }
             catch (Exception)
@@ -165,7 +165,7 @@ namespace DeskBind
             interPort.interDelegateClient send = new interPort.interDelegateClient();
             try
             {
-                interPort.allCollectionBean qc = send.IQueryCollection(code, 2, XLFunctions.LoginAreaCode);
+                interPort.allCollectionBean qc = send.IQueryCollection(code, (int)CodeType.BOX, XLFunctions.LoginAreaCode);
                 interPort.materialBoxCollectBean[] list_mbc = qc.list_mbc;
                 interPort.boxTrayCollectBean[] list_btc = qc.list_btc;
 
@@ -191,7 +191,7 @@ namespace DeskBind
 
         private void txt_scan_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == '\r')
             {
                 string str_barcode = this.txt_scan.Text;
                 if (str_barcode.Length < 4)

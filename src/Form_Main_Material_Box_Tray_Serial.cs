@@ -86,7 +86,7 @@ namespace DeskBind
             interDelegateClient interClient = new interDelegateClient();
             try
             {
-                allCollectionBean allCollect = interClient.IQueryCollection(code, 3, XLFunctions.LoginAreaCode);
+                allCollectionBean allCollect = interClient.IQueryCollection(code, (int)CodeType.TRAY, XLFunctions.LoginAreaCode);
 
                 materialBoxCollectBean[] list_mbc = allCollect.list_mbc;
                 materialTrayCollectBean[] list_mtc = allCollect.list_mtc;
@@ -162,7 +162,7 @@ namespace DeskBind
                         }
                     }
                     Public_Fuc pub = new Public_Fuc();
-                    pub.set_is_ok(code, 3, 0);
+                    pub.set_is_ok(code, (int)CodeType.TRAY, 0);
                    
                 }
                 return true;
@@ -179,7 +179,7 @@ namespace DeskBind
             interDelegateClient interClient = new interDelegateClient();
             try
             {
-                allCollectionBean allCollect = interClient.IQueryCollection(code, 2, XLFunctions.LoginAreaCode);
+                allCollectionBean allCollect = interClient.IQueryCollection(code, (int)CodeType.BOX, XLFunctions.LoginAreaCode);
 
                 materialBoxCollectBean[] list_mbc = allCollect.list_mbc;
                 materialTrayCollectBean[] list_mtc = allCollect.list_mtc;
@@ -257,7 +257,7 @@ namespace DeskBind
 
                     }
                     Public_Fuc pub = new Public_Fuc();
-                    pub.set_is_ok(code, 2, 0);
+                    pub.set_is_ok(code, (int)CodeType.BOX, 0);
 
                 }
                 return 5;
@@ -481,7 +481,7 @@ namespace DeskBind
                                     }
 
                                     Public_Fuc pub = new Public_Fuc();
-                                    pub.set_is_ok(m_tray_code, 3, 1);
+                                    pub.set_is_ok(m_tray_code, (int)CodeType.TRAY, 1);
                                     lv_tray_his.BeginUpdate();
                                     for (int i = 0; i < 1; i++)
                                     {
@@ -534,7 +534,7 @@ namespace DeskBind
                     return;
                 }
                 Public_Fuc pub = new Public_Fuc();
-                pub.set_is_ok(m_tray_code, 3, 1);
+                pub.set_is_ok(m_tray_code, (int)CodeType.TRAY, 1);
                 lv_tray_his.BeginUpdate();
                 for (int i = 0; i < 1; i++)
                 {
@@ -599,7 +599,7 @@ namespace DeskBind
 
 
                     Public_Fuc pub = new Public_Fuc();
-                    pub.set_is_ok(m_tray_code, 3, 1);
+                    pub.set_is_ok(m_tray_code, (int)CodeType.TRAY, 1);
                     lv_tray_his.BeginUpdate();
                     for (int i = 0; i < 1; i++)
                     {

@@ -123,7 +123,7 @@ namespace DeskBind
             interPort.interDelegateClient send = new interPort.interDelegateClient();
             try
             {
-                interPort.allCollectionBean qc = send.IQueryCollection(code, 3, XLFunctions.LoginAreaCode);
+                interPort.allCollectionBean qc = send.IQueryCollection(code, (int)CodeType.TRAY, XLFunctions.LoginAreaCode);
                 interPort.materialBoxCollectBean[] list_mbc = qc.list_mbc;
                 interPort.materialTrayCollectBean[] list_mtc = qc.list_mtc;
 
@@ -143,7 +143,7 @@ namespace DeskBind
 
         private void txt_scan_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == '\r')
             {
                 string str_barcode = this.txt_scan.Text;
                 if (str_barcode.Length < 4)

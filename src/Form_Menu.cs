@@ -124,7 +124,7 @@ namespace DeskBind {
         /// <param name="e"></param>
         private void bt_del_Click(object sender, EventArgs e) {
 
-            Form form = new Form_Del(1);
+            Form form = new Form_Del((int)CodeType.MATERIAL);
             form.ShowDialog();
             form.Dispose();
         }
@@ -136,7 +136,7 @@ namespace DeskBind {
         /// <param name="e"></param>
         private void bt_del_box_Click(object sender, EventArgs e) {
 
-            Form form = new Form_Del(2);
+            Form form = new Form_Del((int)CodeType.BOX);
             form.ShowDialog();
             form.Dispose();
         }
@@ -148,7 +148,7 @@ namespace DeskBind {
         /// <param name="e"></param>
         private void bt_del_tray_Click(object sender, EventArgs e) {
 
-            Form form = new Form_Del(3);
+            Form form = new Form_Del((int)CodeType.TRAY);
             form.ShowDialog();
             form.Dispose();
         }

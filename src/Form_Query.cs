@@ -39,7 +39,7 @@ namespace DeskBind
         //扫描回车键
         private void txt_scan_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 int type = 0;//编码类型，标识物料，箱，托盘
                 string tmp_material = lb_material_code.Text;
@@ -59,7 +59,7 @@ namespace DeskBind
                     //判断托盘条码
                     if (tray_f.IndexOf(code.Substring(0, 1)) > -1)
                     {
-                        type = 3;
+                        type = (int)CodeType.TRAY;
 
                         //托盘绑定物料
                         if (query(code, type))
@@ -88,7 +88,7 @@ namespace DeskBind
                         //判断箱码
                         if (box_f.IndexOf(code.Substring(0, 1)) > -1)
                         {
-                            type = 2;
+                            type = (int)CodeType.BOX;
 
                             //库箱是否存在，判断是否库箱已经入库
                             if (query(code, type))
@@ -111,7 +111,7 @@ namespace DeskBind
                             //判断物料条码
                             if (material_f.IndexOf(code.Substring(0, 1)) > -1)
                             {
-                                type = 1;
+                                type = (int)CodeType.MATERIAL;
 
                                 //物料条码是否存在，判断是否物料条码已经入库
                                 if (query(code, type))

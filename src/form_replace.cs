@@ -155,15 +155,15 @@ namespace DeskBind
             }
             if (box_f.IndexOf(code.Substring(0, 1)) > -1)
             {
-                type = (int)(CodeType.BOX);
+                type = (int)CodeType.BOX;
             }
             else if (material_f.IndexOf(code.Substring(0, 1)) > -1)
             {
-                type = (int)(CodeType.MATERIAL);
+                type = (int)CodeType.MATERIAL;
             }
             else if (tray_f.IndexOf(code.Substring(0, 1)) > -1)
             {
-                type = (int)(CodeType.TRAY);
+                type = (int)CodeType.TRAY;
             }
             else
             {
