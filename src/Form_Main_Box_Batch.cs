@@ -58,7 +58,7 @@ namespace DeskBind
             String material = lb_material_code.Text;
             String box = lb_box_code.Text;
 
-            String material_sap = lb_material_sap.Text.ToString();
+            String material_sap = lb_material_sap.Text;
 
             if (order == 2)
             {
@@ -98,8 +98,8 @@ namespace DeskBind
                     for (int i = 0; i <= 0; i++)
                     {
                         ListViewItem lv = new ListViewItem();
-                        lv.Text = box.ToString();
-                        lv.SubItems.Add(num.ToString());
+                        lv.Text = box;
+                        lv.SubItems.Add(num);
                         lv_box_detail.Items.Add(lv);
                     }
                     lv_box_detail.EndUpdate();

@@ -47,7 +47,7 @@ namespace DeskBind
             String box = lb_box_code.Text;
             String tray = lb_tray_code.Text;
 
-            String material_sap = lb_material_sap.Text.ToString();
+            String material_sap = lb_material_sap.Text;
 
             if (order == 3)
             {
@@ -96,8 +96,8 @@ namespace DeskBind
                     //显示列表
                     lv_box_detail.BeginUpdate();
                     ListViewItem lv = new ListViewItem();
-                    lv.Text = box.ToString();
-                    lv.SubItems.Add(num.ToString());
+                    lv.Text = box;
+                    lv.SubItems.Add(num);
                     lv_box_detail.Items.Add(lv);
                     lv_box_detail.EndUpdate();
                     //清楚未使用条码区

@@ -39,7 +39,7 @@ namespace DeskBind
             String material = lb_material_code.Text;
             String tray = lb_tray_code.Text;
 
-            String material_sap = lb_material_sap.Text.ToString();
+            String material_sap = lb_material_sap.Text;
 
             if (order == 2)
             {
@@ -71,8 +71,8 @@ namespace DeskBind
                     //显示列表
                     lv_tray_detail.BeginUpdate();
                     ListViewItem lv = new ListViewItem();
-                    lv.Text = tray.ToString();
-                    lv.SubItems.Add(num.ToString());
+                    lv.Text = tray;
+                    lv.SubItems.Add(num);
                     lv_tray_detail.Items.Add(lv);
                     lv_tray_detail.EndUpdate();
                     //清楚未使用条码区

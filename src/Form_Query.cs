@@ -314,7 +314,7 @@ namespace DeskBind
         private bool show_material_info(String code)
         {
 
-            materialInfoBean material = (new Public_Fuc()).GetMaterialInfo(code);
+            materialInfoBean material = new Public_Fuc().GetMaterialInfo(code);
 
             //如果有，则将物料编码和描述装入输入框
             if (material != null)
