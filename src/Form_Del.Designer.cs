@@ -18,7 +18,7 @@ namespace DeskBind
             this.bt_exit = new System.Windows.Forms.Button();
             this.label1 = new System.Windows.Forms.Label();
             this.lb_code = new System.Windows.Forms.Label();
-            this.txt_sacn = new System.Windows.Forms.TextBox();
+            this.txt_scan = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
             // 
             // bt_exit
@@ -54,13 +54,13 @@ namespace DeskBind
             this.lb_code.Size = new System.Drawing.Size(0, 54);
             this.lb_code.TabIndex = 0;
             // 
-            // txt_sacn
+            // txt_scan
             // 
-            this.txt_sacn.Location = new System.Drawing.Point(52, 12);
-            this.txt_sacn.Name = "txt_sacn";
-            this.txt_sacn.Size = new System.Drawing.Size(122, 21);
-            this.txt_sacn.TabIndex = 2;
-            this.txt_sacn.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_sacn_KeyPress);
+            this.txt_scan.Location = new System.Drawing.Point(52, 12);
+            this.txt_scan.Name = "txt_scan";
+            this.txt_scan.Size = new System.Drawing.Size(122, 21);
+            this.txt_scan.TabIndex = 2;
+            this.txt_scan.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_scan_KeyPress);
             // 
             // Form_Del
             // 
@@ -68,7 +68,7 @@ namespace DeskBind
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(491, 291);
-            this.Controls.Add(this.txt_sacn);
+            this.Controls.Add(this.txt_scan);
             this.Controls.Add(this.bt_exit);
             this.Controls.Add(this.lb_code);
             this.Controls.Add(this.label1);
@@ -83,6 +83,6 @@ namespace DeskBind
         private System.Windows.Forms.Button bt_exit;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label lb_code;
-        private System.Windows.Forms.TextBox txt_sacn;
+        private System.Windows.Forms.TextBox txt_scan;
     }
 }

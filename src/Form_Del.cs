@@ -51,16 +51,16 @@ namespace DeskBind
             this.Close();
         }
 
-        private void txt_sacn_KeyPress(object sender, KeyPressEventArgs e)
+        private void txt_scan_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == '\r')
             {
-                String now = txt_sacn.Text;
-                lb_code.Text = txt_sacn.Text;
+                String code = txt_scan.Text;
+                lb_code.Text = txt_scan.Text;
 
                 if (m_type == (int)CodeType.MATERIAL)
                 {
-                    if (now.Length > 0 && material_f.IndexOf(now.Substring(0, 1)) > -1)
+                    if (code.Length > 0 && material_f.IndexOf(code.Substring(0, 1)) > -1)
                     {
                         if (MessageBox.Show("确认解绑此物料条码？", "此删除不可恢复", MessageBoxButtons.YesNo)
                         == System.Windows.Forms.DialogResult.Yes)
@@ -68,7 +68,7 @@ namespace DeskBind
                             interDelegateClient client = new interDelegateClient();
                             try
                             {
-                                if (client.IDelCollection(m_type, now, XLFunctions.LoginAreaCode))
+                                if (client.IDelCollection(m_type, code, XLFunctions.LoginAreaCode))
                                     MessageBox.Show("解绑成功");
                                 else
                                     MessageBox.Show("解绑失败");
@@ -88,7 +88,7 @@ namespace DeskBind
                 }
                 if (m_type == (int)CodeType.BOX)
                 {
-                    if (now.Length > 0 && box_f.IndexOf(now.Substring(0, 1)) > -1)
+                    if (code.Length > 0 && box_f.IndexOf(code.Substring(0, 1)) > -1)
                     {
                         if (MessageBox.Show("确认解绑此箱码？", "此删除不可恢复", MessageBoxButtons.YesNo)
                        == System.Windows.Forms.DialogResult.Yes)
@@ -96,7 +96,7 @@ namespace DeskBind
                             interDelegateClient client = new interDelegateClient();
                             try
                             {
-                                if (client.IDelCollection(m_type, now, XLFunctions.LoginAreaCode))
+                                if (client.IDelCollection(m_type, code, XLFunctions.LoginAreaCode))
                                     MessageBox.Show("解绑成功");
                                 else
                                     MessageBox.Show("解绑失败");
@@ -115,7 +115,7 @@ namespace DeskBind
                 }
                 if (m_type == (int)CodeType.TRAY)
                 {
-                    if (now.Length > 0 && tray_f.IndexOf(now.Substring(0, 1)) > -1)
+                    if (code.Length > 0 && tray_f.IndexOf(code.Substring(0, 1)) > -1)
                     {
                         if (MessageBox.Show("确认解绑此托盘码？", "此删除不可恢复", MessageBoxButtons.YesNo)
                         == System.Windows.Forms.DialogResult.Yes)
@@ -123,7 +123,7 @@ namespace DeskBind
                             interDelegateClient client = new interDelegateClient();
                             try
                             {
-                                if (client.IDelCollection(m_type, now, XLFunctions.LoginAreaCode))
+                                if (client.IDelCollection(m_type, code, XLFunctions.LoginAreaCode))
                                     MessageBox.Show("解绑成功");
                                 else
                                     MessageBox.Show("解绑失败");
@@ -142,7 +142,7 @@ namespace DeskBind
                 }
                 if (m_type ==4)
                 {
-                    if (now.Length > 0 && tray_f.IndexOf(now.Substring(0, 1)) > -1)
+                    if (code.Length > 0 && tray_f.IndexOf(code.Substring(0, 1)) > -1)
                     {
                         if (MessageBox.Show("确认解绑此托盘码下所有绑定关系？", "此删除不可恢复", MessageBoxButtons.YesNo)
                         == System.Windows.Forms.DialogResult.Yes)
@@ -150,7 +150,7 @@ namespace DeskBind
                             interDelegateClient client = new interDelegateClient();
                             try
                             {
-                                if (client.IDelCollection(m_type, now, XLFunctions.LoginAreaCode))
+                                if (client.IDelCollection(m_type, code, XLFunctions.LoginAreaCode))
                                     MessageBox.Show("解绑成功");
                                 else
                                     MessageBox.Show("解绑失败");
@@ -167,8 +167,8 @@ namespace DeskBind
                         MessageBox.Show("该条码不是托盘码!");
                     }
                 }
-                txt_sacn.Text = "";
-                txt_sacn.Focus();
+                txt_scan.Text = "";
+                txt_scan.Focus();
             }
         }
 
@@ -178,7 +178,7 @@ namespace DeskBind
 
         private void Form_Del_Activated(object sender, EventArgs e)
         {
-            txt_sacn.Focus();
+            txt_scan.Focus();
         }
 
       

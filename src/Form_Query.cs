@@ -43,8 +43,6 @@ namespace DeskBind
             {
                 int type = 0;//编码类型，标识物料，箱，托盘
                 string tmp_material = lb_material_code.Text;
-                string tmp_box = lb_box_code.Text;
-                string tmp_tray = lb_tray_code.Text;
 
                 String code = txt_scan.Text;
                 clear_All();//清屏

@@ -57,19 +57,19 @@ namespace DeskBind
         {
             if (e.KeyChar == '\r')
             {
-                string code_o = txt_scan.Text;
+                string code_scan = txt_scan.Text;
                 string code_n = lb_code_new.Text;
                 string code_old = lb_code_original.Text;
 
                 if (code_old == "")
                 {
-                    type_old = code_type(code_o);
-                    lb_code_original.Text = code_o;
+                    type_old = code_type(code_scan);
+                    lb_code_original.Text = code_scan;
                 }
                 else if (code_n == "")
                 {
-                    type_new = code_type(code_o);
-                    lb_code_new.Text = code_o;
+                    type_new = code_type(code_scan);
+                    lb_code_new.Text = code_scan;
                     if (type_new != type_old)
                     {
                         MessageBox.Show("新旧标签条码类型不同!");

@@ -10,7 +10,7 @@ namespace DeskBind.Tests
         {
             using (Form_Del form = Ui.Open(new Form_Del(type)))
             {
-                return string.Join("|", Ui.Answer(() => Ui.Scan(form, code, "txt_sacn"), DialogResult.Yes, DialogResult.OK));
+                return string.Join("|", Ui.Answer(() => Ui.Scan(form, code, "txt_scan"), DialogResult.Yes, DialogResult.OK));
             }
         }
 
